@@ -88,26 +88,17 @@ public class JobTests {
 		Assert.Equal("quit\n", new Player().Run("key " + aKey));
 	}
 
-	[Fact]
-	public void MatchUpShowsTheInterstitialAndLoadingLabelForTenSeconds()
+	[Theory]
+	[InlineData("tap 150 1900", "chartboost interstitial", "Loading a new app!", "wait 10")]
+	[InlineData("tap 1380 1900", "chartboost more apps", "Loading Games", "wait 9.5")]
+	public void MatchUpAndAboutShowTheAdAndALoadingLabelForAWhile(string aTap, string aAdLine, string aLabel, string aWait)
 	{
 		Player lPlayer = new Player();
-		string lFrame = lPlayer.Run("tap 150 1900");
+		string lFrame = lPlayer.Run(aTap);
 
-		Assert.StartsWith("chartboost interstitial\n", lFrame);
-		Assert.Contains("label \"Loading a new app!\\nplease wait...\"", lFrame);
-		Assert.DoesNotContain("Loading a new app", lPlayer.Run("wait 10"));
-	}
-
-	[Fact]
-	public void AboutShowsMoreAppsAndLoadingLabelForNineAndAHalfSeconds()
-	{
-		Player lPlayer = new Player();
-		string lFrame = lPlayer.Run("tap 1380 1900");
-
-		Assert.StartsWith("chartboost more apps\n", lFrame);
-		Assert.Contains("label \"Loading Games\\nplease wait...\"", lFrame);
-		Assert.DoesNotContain("Loading Games", lPlayer.Run("wait 9.5"));
+		Assert.StartsWith(aAdLine + "\n", lFrame);
+		Assert.Contains("label \"" + aLabel + "\\nplease wait...\"", lFrame);
+		Assert.DoesNotContain(aLabel, lPlayer.Run(aWait));
 	}
 
 	[Fact]
