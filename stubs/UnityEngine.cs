@@ -198,12 +198,11 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// The scroll position is kept within the content, so content no taller than the view does
-		/// not scroll.
+		/// The vertical scroll position is kept within the content, so content no taller than the
+		/// view does not scroll.
 		/// </summary>
 		public static Vector2 BeginScrollView(Rect aPosition, Vector2 aScrollPosition, Rect aViewRect, GUIStyle aHorizontalScrollbar, GUIStyle aVerticalScrollbar)
 		{
-			aScrollPosition.x = Math.Max(0, Math.Min(aScrollPosition.x, aViewRect.width - aPosition.width));
 			aScrollPosition.y = Math.Max(0, Math.Min(aScrollPosition.y, aViewRect.height - aPosition.height));
 			myScrollOffset = new Vector2(aPosition.x - aScrollPosition.x, aPosition.y - aScrollPosition.y);
 			return aScrollPosition;
