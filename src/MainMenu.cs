@@ -229,11 +229,12 @@ void OnGUI() {
 	
 	/// <summary>
 	/// Moves the heart toward y 40 (up) or 240 (down) at the slide speed, clamping once it passes;
-	/// screens showing a list or results use the upper position.
+	/// screens showing a list or results use the upper position. OnGUI runs for every event, so the
+	/// heart moves only on the repaint event, once a frame.
 	/// </summary>
 	private void HeartRender(bool aMovement_Up) // 1
 	{
-		float movementHeart = Time.deltaTime * MovementSpeed();
+		float movementHeart = Event.current.type == EventType.Repaint ? Time.deltaTime * MovementSpeed() : 0;
 		
 		if (aMovement_Up)
 		{
@@ -280,10 +281,13 @@ void OnGUI() {
 			GUI.DrawTexture(ScreenPosition(0,1789, 307.2f, 259),myMatchUpButton);
 		}
 		
-		myTimer += Time.deltaTime;
+		if (Event.current.type == EventType.Repaint)
+		{
+			myTimer += Time.deltaTime;
+		}
 		
 		// The loading label is only shown for the first 10 seconds after the button is pressed,
-		// since myTimer is reset there.
+		// since myTimer is reset there and counts once a frame, on the repaint event.
 		if (myTimer < 10.0f)
 		{
 			Rect myRect = new Rect(ScreenPosition(0,1250,1536,200));
@@ -339,8 +343,9 @@ void OnGUI() {
 		GUI.EndScrollView();
 		
 		// Touch drags scroll the list by hand because the scroll view is drawn without scrollbars,
-		// and scrolling is held still while the delete dialog is open.
-		if (!myDeleteActive && Input.touchCount > 0)
+		// and scrolling is held still while the delete dialog is open. A frame's drag is added once,
+		// on the repaint event.
+		if (!myDeleteActive && Input.touchCount > 0 && Event.current.type == EventType.Repaint)
 		{
 			touch = Input.touches[0];
  
@@ -448,9 +453,13 @@ void OnGUI() {
 	
 		if (!myStopSpin)
 		{
-			mySpinSpeed1 += Time.deltaTime;
-			mySpinSpeed2 += Time.deltaTime;
-			mySpinSpeed3 += Time.deltaTime;
+			// The timers count once a frame, on the repaint event, although OnGUI runs for every event.
+			if (Event.current.type == EventType.Repaint)
+			{
+				mySpinSpeed1 += Time.deltaTime;
+				mySpinSpeed2 += Time.deltaTime;
+				mySpinSpeed3 += Time.deltaTime;
+			}
 	
 			if (mySpinName1)
 			{
@@ -834,7 +843,10 @@ void OnGUI() {
 	
 	private void AboutMenuRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove) // 8
 	{
-		myTimer += Time.deltaTime;
+		if (Event.current.type == EventType.Repaint)
+		{
+			myTimer += Time.deltaTime;
+		}
 		
 		if (aHeartMove)
 		{
@@ -859,11 +871,11 @@ void OnGUI() {
 	/// <summary>
 	/// Draws the outgoing screen shifted by myNegative and the incoming screen shifted by
 	/// myPositive, with no buttons or heart on the outgoing one, so only the incoming heart moves
-	/// during the slide.
+	/// during the slide. Like the heart, the screens move only on the repaint event.
 	/// </summary>
 	private void MoveScreen(int tempWidth)
 	{
-		float movement = Time.deltaTime * MovementSpeed();
+		float movement = Event.current.type == EventType.Repaint ? Time.deltaTime * MovementSpeed() : 0;
 		
 		myNegative = myNegative - movement;
 		myPositive = myPositive - movement;

@@ -1,6 +1,8 @@
 // Stand-in for the Unity player, the engine's part and no more: creates MainMenu as the engine would
 // from its scene, with blank placeholder art, calls Start, then runs frames of Update and OnGUI at
-// 30 a second, turning typed commands into taps, text, drags and keys.
+// 30 a second, turning typed commands into taps, text, drags and keys. Like the engine, it calls
+// OnGUI more than once a frame: for the layout event, then for the repaint event, whose lines it
+// prints.
 using System;
 using System.Globalization;
 using System.IO;
@@ -98,9 +100,14 @@ public class Player {
 	void Frame()
 	{
 		Time.deltaTime = myFrameTime;
-		GUI.myLines.Clear();
 		Call("Update");
-		Call("OnGUI");
+
+		foreach (EventType lType in new[] { EventType.Layout, EventType.Repaint })
+		{
+			Event.current.type = lType;
+			GUI.myLines.Clear();
+			Call("OnGUI");
+		}
 		ClearPending();
 	}
 

@@ -72,6 +72,16 @@ namespace UnityEngine
 		public static float deltaTime;
 	}
 
+	public enum EventType { Layout, Repaint }
+
+	/// <summary>
+	/// The event that OnGUI is called for, set by the player.
+	/// </summary>
+	public class Event {
+		public static Event current = new Event();
+		public EventType type;
+	}
+
 	public enum KeyCode { Home, Escape }
 
 	public enum TouchPhase { Moved }

@@ -55,13 +55,13 @@ public class JobTests {
 		return Enumerable.Range(0, aLib.CountAllFemales()).Select(aLib.GetFemaleName).ToList();
 	}
 
-	static string Predict(Player aPlayer, string aName)
+	static string Predict(Player aPlayer, string aName, string aWait = "wait 5")
 	{
 		aPlayer.Run("tap 770 1900");
 		aPlayer.Run("wait 1");
 		aPlayer.Run("type " + aName);
 		aPlayer.Run("tap 770 1430");
-		return aPlayer.Run("wait 5");
+		return aPlayer.Run(aWait);
 	}
 
 	static List<int> Procents(string aFrame)
@@ -98,6 +98,7 @@ public class JobTests {
 
 		Assert.StartsWith(aAdLine + "\n", lFrame);
 		Assert.Contains("label \"" + aLabel + "\\nplease wait...\"", lFrame);
+		Assert.Contains(aLabel, lPlayer.Run("wait 9"));
 		Assert.DoesNotContain(aLabel, lPlayer.Run(aWait));
 	}
 
@@ -105,8 +106,10 @@ public class JobTests {
 	public void TipsShowsTheHintsBox()
 	{
 		Player lPlayer = new Player();
-		lPlayer.Run("tap 1075 1900");
+		string lFrame = lPlayer.Run("tap 1075 1900");
 
+		Assert.Contains("texture myHeartLogo 345 123 ", lFrame);
+		Assert.Contains("texture myHintsBox 1539 870 ", lFrame);
 		Assert.Contains("texture myHintsBox 120 870 ", lPlayer.Run("wait 1"));
 	}
 
@@ -133,7 +136,9 @@ public class JobTests {
 	public void PredictionShowsThreeListedNamesWithPercentages()
 	{
 		celebLib lLib = Lists(CultureInfo.CurrentUICulture.Name);
-		string lFrame = Predict(new Player(), "Anna");
+		Player lPlayer = new Player();
+		Assert.Contains("texture myStarEmpty 58 1010 ", Predict(lPlayer, "Anna", "wait 3.5"));
+		string lFrame = lPlayer.Run("wait 1.5");
 
 		Assert.Equal(3, Labels(lFrame, 268).Count);
 		Assert.All(Labels(lFrame, 268), lName => Assert.Contains(lName, Males(lLib).Concat(Females(lLib))));
