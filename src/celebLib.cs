@@ -424,14 +424,14 @@ public class celebLib {
 	/// <summary>
 	/// Picks one celebrity for a name from the weekday slice of the male or female list. aOldName1
 	/// and aOldName2 are earlier picks that this pick is nudged away from. An empty string matches
-	/// no listed name, so the first pick is never nudged.
+	/// no listed name, so the first pick is never nudged. An empty aName counts as one letter.
 	/// </summary>
 	string Celebrity(string aName, bool aMale, string aOldName1, string aOldName2)
 	{
 		
 		if(aMale == true)
 		{
-			int aNameValue = aName.Length;
+			int aNameValue = Math.Max(aName.Length, 1);
 
 			// Long names are halved so the slices do not get too small. A 14-letter name counts as
 			// 7.
@@ -498,7 +498,7 @@ public class celebLib {
 		else
 		{
 			// Same steps as the male branch, applied to myFemales.
-			int aNameValue = aName.Length;
+			int aNameValue = Math.Max(aName.Length, 1);
 			
 			if(aNameValue > 10)
 			{

@@ -59,6 +59,7 @@ public class RuleTests {
 	public void CalculateGivesListedNamesAndAMixInDescendingPercentage()
 	{
 		celebLib lLists = JobTests.Lists("");
+		Assert.Contains(Calculated("").GetCalculatedName(0, true, false), JobTests.Males(lLists));
 
 		for (int a=0; a<200; a++)
 		{
