@@ -268,8 +268,8 @@ public class celebLib {
 			{
 				myTempMaleData[aIndex].myStar = aSetStarBool;
 
-				// Only the first three mix entries are compared here.
-				for (int c=0; c<3; c++) {
+				// All six mix entries are compared here.
+				for (int c=0; c<6; c++) {
 					if(myTempMaleData[aIndex].myName == myTempMixData[c].myName)
 					{
 						myTempMixData[c].myStar = aSetStarBool;	
@@ -280,7 +280,7 @@ public class celebLib {
 			{
 				myTempFemaleData[aIndex].myStar = aSetStarBool;
 
-				for (int d=0; d<3; d++) {
+				for (int d=0; d<6; d++) {
 					if(myTempFemaleData[aIndex].myName == myTempMixData[d].myName)
 					{
 						myTempMixData[d].myStar = aSetStarBool;	
@@ -375,7 +375,7 @@ public class celebLib {
 			int lDirection = (y - (y/UnityEngine.Random.Range(1,4)));
 			int lProcentBase = UnityEngine.Random.Range(0,100);
 			
-			if(UnityEngine.Random.Range(0,1)==0)
+			if(UnityEngine.Random.Range(0,2)==0)
 			{
 				lProcentBase = lProcentBase + lDirection;
 			}
