@@ -214,7 +214,7 @@ void OnGUI() {
 	}
 }
 	
-	private void Opening(float aHotSpot, bool aHeartMove) // 0
+	private void Opening(float aHotSpot, bool aHeartMove)
 	{
 		if (aHeartMove)
 		{
@@ -232,7 +232,7 @@ void OnGUI() {
 	/// screens showing a list or results use the upper position. OnGUI runs for every event, so the
 	/// heart moves only on the repaint event, once a frame.
 	/// </summary>
-	private void HeartRender(bool aMovement_Up) // 1
+	private void HeartRender(bool aMovement_Up)
 	{
 		float movementHeart = Event.current.type == EventType.Repaint ? Time.deltaTime * MovementSpeed() : 0;
 		
@@ -268,7 +268,7 @@ void OnGUI() {
 		GUI.DrawTexture(heartRect, myHeartLogo);
 	}
 	
-	private void MatchupMenuRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove) // 2
+	private void MatchupMenuRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove)
 	{	
 	
 		if (aHeartMove)
@@ -296,7 +296,7 @@ void OnGUI() {
 		}
 	}
 	
-	private void FavoritesMenuRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove) // 3
+	private void FavoritesMenuRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove)
 	{
 		if (aHeartMove)
 		{
@@ -385,7 +385,7 @@ void OnGUI() {
 		}
 	}
 	
-	private void StartButtonRender(int aWidth, float aHotStop, bool aRenderButton, bool aHeartMove) // 4
+	private void StartButtonRender(int aWidth, float aHotStop, bool aRenderButton, bool aHeartMove)
 	{
 		if (aHeartMove)
 		{
@@ -443,7 +443,7 @@ void OnGUI() {
 	/// 2, 3 and 4 seconds, then locks to the calculated match for the current view, and the third
 	/// row ends the spin.
 	/// </summary>
-	private void SlotRollRender() // 5
+	private void SlotRollRender()
 	{
 		if (myCalculateOnce)
 		{	
@@ -557,7 +557,7 @@ void OnGUI() {
 		}
 	}
 	
-	private void ResultMenuRender(int aWidth, float aHotSpot, bool aHeartMove) // 6
+	private void ResultMenuRender(int aWidth, float aHotSpot, bool aHeartMove)
 	{
 		if (aHeartMove)
 		{
@@ -824,7 +824,7 @@ void OnGUI() {
 			
 	}
 
-	private void TipsMenuRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove) // 7 
+	private void TipsMenuRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove)
 	{
 		if (aHeartMove)
 		{
@@ -841,7 +841,7 @@ void OnGUI() {
 		}
 	}
 	
-	private void AboutMenuRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove) // 8
+	private void AboutMenuRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove)
 	{
 		if (Event.current.type == EventType.Repaint)
 		{
