@@ -385,7 +385,7 @@ void OnGUI() {
 		}
 	}
 	
-	private void StartButtonRender(int aWidth, float aHotStop, bool aRenderButton, bool aHeartMove)
+	private void StartButtonRender(int aWidth, float aHotSpot, bool aRenderButton, bool aHeartMove)
 	{
 		if (aHeartMove)
 		{
@@ -398,7 +398,7 @@ void OnGUI() {
 		}
 		
 		Rect myInputFieldRect = new Rect(ScreenPosition(345,1209,864,101));
-		myInputFieldRect.Set(myInputFieldRect.x + aHotStop, myInputFieldRect.y, myInputFieldRect.width, myInputFieldRect.height);
+		myInputFieldRect.Set(myInputFieldRect.x + aHotSpot, myInputFieldRect.y, myInputFieldRect.width, myInputFieldRect.height);
 		textInput = GUI.TextField(myInputFieldRect, textInput, myInputTextStyle);
 		
 		if (textInput.Length > 20)
@@ -409,7 +409,7 @@ void OnGUI() {
 		}
 		
 		Rect myButtonRect = new Rect(ScreenPosition(	457,1344, 633, 172));
-		myButtonRect.Set(myButtonRect.x + aHotStop, myButtonRect.y, myButtonRect.width, myButtonRect.height);
+		myButtonRect.Set(myButtonRect.x + aHotSpot, myButtonRect.y, myButtonRect.width, myButtonRect.height);
 		if (GUI.Button(myButtonRect,"", myCalculateButtonStyle))
 		{
 			// A name is accepted only when non-empty, not the prompt text, and GetCharValue gives
@@ -433,7 +433,7 @@ void OnGUI() {
 		if (myDisplayFaultyName)
 		{
 			Rect textPosition = new Rect(ScreenPosition(457,1544, 633, 172));
-			textPosition.Set(textPosition.x + aHotStop, textPosition.y, textPosition.width, textPosition.height);
+			textPosition.Set(textPosition.x + aHotSpot, textPosition.y, textPosition.width, textPosition.height);
 			GUI.Label(textPosition, "Enter a new name!", myTextStyle);
 		}
 	}
