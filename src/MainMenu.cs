@@ -134,14 +134,14 @@ void OnGUI() {
 	}
 	
 	int		tempWidth			= Screen.width/5;
-	float 	buttonPosY 			= 307.2f;
-	float	buttonSizeX			= 1789.0f;
-	float	buttonSizeY			= 307.2f;
-	float	buttonImportSizeX	= 259.0f;
+	float 	buttonPosX 			= 307.2f;
+	float	buttonPosY			= 1789.0f;
+	float	buttonSizeX			= 307.2f;
+	float	buttonSizeY			= 259.0f;
 	
 	// Pressing the button of the screen already shown does nothing, and every menu button is
 	// blocked while a delete is pending.
-	if (GUI.Button(ScreenPosition(buttonPosY*0,buttonSizeX,buttonSizeY,buttonImportSizeX),"", myMatchUpButtonStyle) && myActiveMenu != 1 && !myDeleteActive) {
+	if (GUI.Button(ScreenPosition(buttonPosX*0,buttonPosY,buttonSizeX,buttonSizeY),"", myMatchUpButtonStyle) && myActiveMenu != 1 && !myDeleteActive) {
 		myDisplayFaultyName = false;
 		myTimer = 0;
 		myFirstMenu = myActiveMenu;
@@ -150,14 +150,14 @@ void OnGUI() {
 		Chartboost.CBBinding.showInterstitial(null); // CHARTBOOST
 	}
 	
-	if (GUI.Button(ScreenPosition(buttonPosY*1, buttonSizeX,buttonSizeY,buttonImportSizeX),"", myFavoritesButtonStyle) && myActiveMenu != 2 && !myDeleteActive) {
+	if (GUI.Button(ScreenPosition(buttonPosX*1, buttonPosY,buttonSizeX,buttonSizeY),"", myFavoritesButtonStyle) && myActiveMenu != 2 && !myDeleteActive) {
 		myDisplayFaultyName = false;
 		myFirstMenu = myActiveMenu;
 		myFinalMenu = 2;
 		myScreenMovement = true;
 	}
 	
-	if (GUI.Button(ScreenPosition(buttonPosY*2, buttonSizeX,buttonSizeY,buttonImportSizeX),"", myStartButtonStyle) && myActiveMenu != 3 && !myDeleteActive) {
+	if (GUI.Button(ScreenPosition(buttonPosX*2, buttonPosY,buttonSizeX,buttonSizeY),"", myStartButtonStyle) && myActiveMenu != 3 && !myDeleteActive) {
 		myDisplayFaultyName = false;
 		textInput = "Enter your name!";
 		myFirstMenu = myActiveMenu;
@@ -166,14 +166,14 @@ void OnGUI() {
 		Chartboost.CBBinding.showInterstitial(null); // CHARTBOOST
 	}
 	
-	if (GUI.Button(ScreenPosition(buttonPosY*3, buttonSizeX,buttonSizeY,buttonImportSizeX),"", myTipsButtonStyle) && myActiveMenu != 4 && !myDeleteActive) {
+	if (GUI.Button(ScreenPosition(buttonPosX*3, buttonPosY,buttonSizeX,buttonSizeY),"", myTipsButtonStyle) && myActiveMenu != 4 && !myDeleteActive) {
 		myDisplayFaultyName = false;
 		myFirstMenu = myActiveMenu;
 		myFinalMenu = 4;
 		myScreenMovement = true;
 	}
 	
-	if (GUI.Button(ScreenPosition(buttonPosY*4, buttonSizeX,buttonSizeY,buttonImportSizeX),"", myAboutButtonStyle) && myActiveMenu != 5 && !myDeleteActive) {
+	if (GUI.Button(ScreenPosition(buttonPosX*4, buttonPosY,buttonSizeX,buttonSizeY),"", myAboutButtonStyle) && myActiveMenu != 5 && !myDeleteActive) {
 		myDisplayFaultyName = false;
 		myTimer = 0;
 		myFirstMenu = myActiveMenu;
