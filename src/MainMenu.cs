@@ -82,9 +82,9 @@ public class MainMenu : MonoBehaviour {
 			string		Number2						=	string.Empty;
 			string		Number3						=	string.Empty;
 	
-			float		mySpinSpeed1				=	0;
-			float		mySpinSpeed2				=	0;
-			float		mySpinSpeed3				=	0;
+			float		mySpinTimer1				=	0;
+			float		mySpinTimer2				=	0;
+			float		mySpinTimer3				=	0;
 			
 			float		myNextSpeed1				=	0;
 			float		myNextSpeed2				=	0;
@@ -456,9 +456,9 @@ void OnGUI() {
 			// The timers count once a frame, on the repaint event, although OnGUI runs for every event.
 			if (Event.current.type == EventType.Repaint)
 			{
-				mySpinSpeed1 += Time.deltaTime;
-				mySpinSpeed2 += Time.deltaTime;
-				mySpinSpeed3 += Time.deltaTime;
+				mySpinTimer1 += Time.deltaTime;
+				mySpinTimer2 += Time.deltaTime;
+				mySpinTimer3 += Time.deltaTime;
 			}
 	
 			if (mySpinName1)
@@ -481,7 +481,7 @@ void OnGUI() {
 
 			// Each row re-reads the calculated values every frame once its timer has passed, so a
 			// view change before the spin stops is still picked up by the rows already settled.
-			if (mySpinSpeed1 > 2)
+			if (mySpinTimer1 > 2)
 			{
 				mySpinName1 = false;
 				
@@ -504,7 +504,7 @@ void OnGUI() {
 				}
 			}
 			
-			if (mySpinSpeed2 > 3)
+			if (mySpinTimer2 > 3)
 			{
 				mySpinName2 = false;
 				
@@ -527,7 +527,7 @@ void OnGUI() {
 				}
 			}
 			
-			if (mySpinSpeed3 > 4)
+			if (mySpinTimer3 > 4)
 			{
 				mySpinName3 = false;
 				
@@ -1010,9 +1010,9 @@ void OnGUI() {
 		myNextSpeed2 = 0;
 		myNextSpeed3 = 0;
 		
-		mySpinSpeed1 = 0;
-		mySpinSpeed2 = 0;
-		mySpinSpeed3 = 0;
+		mySpinTimer1 = 0;
+		mySpinTimer2 = 0;
+		mySpinTimer3 = 0;
 		
 		mySpinName1		=	true;
 		mySpinName2		=	true;
