@@ -264,7 +264,6 @@ void OnGUI() {
 		}
 		
 		Rect heartRect = new Rect(ScreenPosition(345, myHeartPosY, 868, 631));
-		heartRect.Set(heartRect.x, heartRect.y, heartRect.width, heartRect.height);
 		GUI.DrawTexture(heartRect, myHeartLogo);
 	}
 	
@@ -948,12 +947,10 @@ void OnGUI() {
     	float tempWidth		= 1536.0f;
 		float tempHeight	= 2048.0f;
 
-		Rect screenRect = new Rect();
-		screenRect = new Rect(aScreenPosX  	* (Screen.width/tempWidth), 
+		return new Rect(aScreenPosX  	* (Screen.width/tempWidth), 
 							  aScreenPosY  	* (Screen.height/tempHeight),
 							  aSpriteSizeX 	* (Screen.width/tempWidth), 
 							  aSpriteSizeY 	* (Screen.height/tempHeight));	
-		return screenRect;
 	}
 
 	/// <summary>
@@ -965,12 +962,10 @@ void OnGUI() {
     	float tempWidth		= 1536.0f;
 		float tempHeight	= 2048.0f;
 
-		Rect screenRect = new Rect();
-		screenRect = new Rect(	aScreenPosX  * (Screen.width/tempWidth), 
+		return new Rect(	aScreenPosX  * (Screen.width/tempWidth), 
 							  aScreenPosY  * (Screen.height/tempHeight),
 							  aSpriteSizeX * (Screen.height/tempHeight), 
 							  aSpriteSizeY * (Screen.height/tempHeight));
-		return screenRect;
 	}
 	
 	/// <summary>
