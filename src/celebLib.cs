@@ -330,8 +330,8 @@ public class celebLib {
 	public string GetRandomName()
 	{
 		// Range(0, 2) returns 0 or 1, so this is a 50/50 choice between the male and female lists.
-		int lMMM = UnityEngine.Random.Range(0, 2);
-		if(lMMM == 0)
+		int lGender = UnityEngine.Random.Range(0, 2);
+		if(lGender == 0)
 		{
 			int lRND = UnityEngine.Random.Range(0, myMales.Count);
 			return myMales[lRND];
@@ -347,8 +347,8 @@ public class celebLib {
 	{
 		// Range(0, 101) returns a value in 0..100, both ends included, because the int upper bound
 		// is exclusive.
-		int lCeleb = UnityEngine.Random.Range(0, 101);
-		return lCeleb.ToString();
+		int lNumber = UnityEngine.Random.Range(0, 101);
+		return lNumber.ToString();
 	}
 	
 	/// <summary>
@@ -357,31 +357,32 @@ public class celebLib {
 	/// </summary>
 	string ProcentValue(string aName)
 	{
-			int myValue = 0; 
-			int y = 0; 
-			// Characters at even positions (0, 2, 4...) go into myValue and odd positions into y.
-			// Characters that have no table entry add 0. A space also sets my50procentCorrection.
+			int lEvenValue = 0; 
+			int lOddValue = 0; 
+			// Characters at even positions (0, 2, 4...) go into lEvenValue and odd positions into
+			// lOddValue. Characters that have no table entry add 0. A space also sets
+			// my50procentCorrection.
 			for (int x=0; x<aName.Length; x=x+2) { 
-				myValue += GetCharValue(aName[x]); 
+				lEvenValue += GetCharValue(aName[x]); 
 				if(x+1 < aName.Length)
 				{
-				y += GetCharValue(aName[x+1]);
+				lOddValue += GetCharValue(aName[x+1]);
 				}
 			}
 			
-			// Only the odd-position sum y feeds the offset. Dividing by Range(1,4) (1, 2 or 3)
-			// keeps 0, about half or about two thirds of y. With y = 37: 37 - 37/1 = 0, 37 - 37/2
-			// = 19, 37 - 37/3 = 25.
-			int lDirection = (y - (y/UnityEngine.Random.Range(1,4)));
+			// Only the odd-position sum lOddValue feeds the offset. Dividing by Range(1,4) (1, 2 or
+			// 3) keeps 0, about half or about two thirds of it. With lOddValue = 37: 37 - 37/1 = 0,
+			// 37 - 37/2 = 19, 37 - 37/3 = 25.
+			int lOffset = (lOddValue - (lOddValue/UnityEngine.Random.Range(1,4)));
 			int lProcentBase = UnityEngine.Random.Range(0,100);
 			
 			if(UnityEngine.Random.Range(0,2)==0)
 			{
-				lProcentBase = lProcentBase + lDirection;
+				lProcentBase = lProcentBase + lOffset;
 			}
 			else
 			{
-				lProcentBase = lProcentBase - lDirection;
+				lProcentBase = lProcentBase - lOffset;
 			
 			}
 			
@@ -431,19 +432,19 @@ public class celebLib {
 		
 		if(aMale == true)
 		{
-			int aNameValue = Math.Max(aName.Length, 1);
+			int lNameValue = Math.Max(aName.Length, 1);
 
 			// Long names are halved so the slices do not get too small. A 14-letter name counts as
 			// 7.
-			if(aNameValue > 10)
+			if(lNameValue > 10)
 			{
-				aNameValue  = aNameValue/2;
+				lNameValue  = lNameValue/2;
 			}
 
 			// The list is split into slices of lAmount entries, one per weekday. Example: 290
 			// males and a 6-letter name give lAmount = 48. That yields a Monday slice of 0..47 and
 			// a Saturday slice of 240..287.
-			int lAmount = myMales.Count/aNameValue;
+			int lAmount = myMales.Count/lNameValue;
 
 			// DayOfWeek runs from Sunday = 0 to Saturday = 6. After subtracting 1, Monday selects
 			// slice 0 and Sunday gives -1, which makes lResult negative.
@@ -498,14 +499,14 @@ public class celebLib {
 		else
 		{
 			// Same steps as the male branch, applied to myFemales.
-			int aNameValue = Math.Max(aName.Length, 1);
+			int lNameValue = Math.Max(aName.Length, 1);
 			
-			if(aNameValue > 10)
+			if(lNameValue > 10)
 			{
-				aNameValue  = aNameValue/2;
+				lNameValue  = lNameValue/2;
 			}
 
-			int lAmount = myFemales.Count/aNameValue;
+			int lAmount = myFemales.Count/lNameValue;
 			
 			// Same weekday slicing as in the male branch. Sunday gives -1, which the check below
 			// catches.
